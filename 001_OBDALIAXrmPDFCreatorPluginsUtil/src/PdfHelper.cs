@@ -21,7 +21,7 @@ namespace OBDALIA.Xrm.PDFCreator.Plugins.Util
                 traceService.Trace("Generating PDF...");
 
                 string stringpdf = pdfRequest["tc_content"].ToString();
-                Document pdfdocument = new Document(PageSize.LETTER, 20, 20, 20, 20);
+                Document pdfdocument = new Document(PageSize.Letter, 20, 20, 20, 20);
                 string pdfbase64;
                 using (MemoryStream outstream = new MemoryStream())
                 {
