@@ -63,7 +63,7 @@ namespace OBDALIA.Xrm.PDFCreator.Plugins.Util
                     Guid attachmentId = service.Create(pdfemail);
                 }
 
-                traceService.Trace("attach to object note...objecttype:{0},objectid{1}.");
+                traceService.Trace("attach to object note...objecttype:{0},objectid{1}.", pdfRequest.GetAttributeValue<object>("tc_objecttype"), pdfRequest.GetAttributeValue<object>("tc_objectid"));
                 //attach to object
                 if (pdfRequest.Contains("tc_objectid") && pdfRequest["tc_objectid"] != null && pdfRequest.Contains("tc_objecttype") && pdfRequest["tc_objecttype"] != null)
                 {
@@ -89,13 +89,12 @@ namespace OBDALIA.Xrm.PDFCreator.Plugins.Util
 
                 }
                 traceService.Trace("attach pdf to request...");
-                // tc_pdfbody is added to the request's attribute collection; Add throws if that
-                // key is already present, and the change reaches the caller through the ref
-                // parameter.
+                // tc_pdfbody is set on the request's attribute collection, replacing any value the
+                // request came with, and the change reaches the caller through the ref parameter.
                 if(pdfRequest.Contains("tc_createpdf")&& (bool)pdfRequest["tc_createpdf"])
                 {
                     // attach
-                    pdfRequest.Attributes.Add("tc_pdfbody", pdfbase64);
+                    pdfRequest["tc_pdfbody"] = pdfbase64;
                 }
             }
             catch (Exception e)
