@@ -37,11 +37,7 @@ namespace OBDALIA.Xrm.PDFCreator.Plugins.Util
                         // incomplete file.
                         pdfdocument.Close();
 
-                        byte[] arrbyte;
-
-                        arrbyte = outstream.ToArray();
-
-                        pdfbase64 = Convert.ToBase64String(arrbyte);
+                        pdfbase64 = Convert.ToBase64String(outstream.ToArray());
                     }
                 }
 
@@ -60,7 +56,7 @@ namespace OBDALIA.Xrm.PDFCreator.Plugins.Util
                     pdfemail["subject"] = pdfRequest["tc_subject"];
 
                     // Execute the request.
-                    Guid attachmentId = service.Create(pdfemail);
+                    service.Create(pdfemail);
                 }
 
                 traceService.Trace("attach to object note...objecttype:{0},objectid{1}.", pdfRequest.GetAttributeValue<object>("tc_objecttype"), pdfRequest.GetAttributeValue<object>("tc_objectid"));
